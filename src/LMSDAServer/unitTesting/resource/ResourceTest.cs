@@ -41,7 +41,7 @@ namespace ResourceListTest {
         [TestMethod()]
         public void getResourcesAsArrayTest() {
           
-            String path = @"C:\Documents and Settings\testuser\Mijn documenten\Visual Studio 2010\Projects\DokeosUpload\DokeosUpload\bin\Debug\language";
+            String path = System.IO.Path.Combine(AppContext.BaseDirectory, "language");
             String suffix = ".ini";
 
 
